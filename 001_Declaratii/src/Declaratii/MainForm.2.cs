@@ -71,7 +71,6 @@ namespace Declaratii
       }
     }
 
-    int locks;
     /// <summary>
     /// Runs work on a later message-loop turn: a short-lived thread blocks in Invoke until the UI
     /// thread is free, so the message box appears only after the current Validating or BeforeSelect

@@ -634,7 +634,7 @@ namespace Declaratii
 		}
 		#endregion
 		#region Auxiliar Recalculari
-		public void LoadTexts(string propertyName, System.Collections.IEnumerable objects)
+		public void LoadTexts(string propertyName, params object[] objects)
 		{
 			foreach (object obj in objects)
 			{

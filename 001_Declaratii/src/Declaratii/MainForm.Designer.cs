@@ -2680,7 +2680,6 @@ namespace Declaratii
             // 
             this.calculAnvelopeTabelBindingSource.DataMember = "Declaratii";
             this.calculAnvelopeTabelBindingSource.DataSource = this.declaratiiDataSet;
-            this.calculAnvelopeTabelBindingSource.Sort = "Luna ASC";
             // 
             // calculAnvelopeTabelOneMoreLayerBindingSource
             // 

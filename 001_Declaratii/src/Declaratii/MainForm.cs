@@ -13,17 +13,6 @@ namespace Declaratii
     public partial class MainForm : Form
     {
         /// <summary>
-        /// Identifies which of the three panes in documentPanel is shown. SetCurrentDocument keeps
-        /// exactly one of them visible.
-        /// </summary>
-        private enum Document
-        {
-            Contribuabil,
-            Declaratie,
-            Report
-        }
-
-        /// <summary>
         /// This is the assembly version of the executable. The constructor puts its Major and Minor
         /// parts in the window title.
         /// </summary>
@@ -264,6 +253,9 @@ namespace Declaratii
         public MainForm()
         {
             InitializeComponent();
+            // Mono's BindingSource refuses a sort while it is being initialized, so the months of
+            // the yearly computations are ordered once the components are ready.
+            calculAnvelopeTabelBindingSource.Sort = "Luna ASC";
 
             // If the named resource is missing, GetManifestResourceStream returns null and
             // constructing the Icon throws. The resource name must match the default namespace

@@ -1,0 +1,55 @@
+-- Version 1.1: the yearly packaging figures: the contribution in lei per kg, the global recovery
+-- and recycling objectives and each material's minimum recycling objective, as fractions.
+CREATE TABLE ObiectiveAmbalaje (An INTEGER PRIMARY KEY, LeiPeKg INTEGER, ObiectivDeValorificare CURRENCY,
+    ObiectivDeValorificarePrinReciclare CURRENCY);
+INSERT INTO ObiectiveAmbalaje (An, LeiPeKg, ObiectivDeValorificare, ObiectivDeValorificarePrinReciclare) VALUES (2006, 2, 0.32, 0.28);
+INSERT INTO ObiectiveAmbalaje (An, LeiPeKg, ObiectivDeValorificare, ObiectivDeValorificarePrinReciclare) VALUES (2007, 2, 0.34, 0.33);
+INSERT INTO ObiectiveAmbalaje (An, LeiPeKg, ObiectivDeValorificare, ObiectivDeValorificarePrinReciclare) VALUES (2008, 2, 0.40, 0.37);
+INSERT INTO ObiectiveAmbalaje (An, LeiPeKg, ObiectivDeValorificare, ObiectivDeValorificarePrinReciclare) VALUES (2009, 2, 0.45, 0.40);
+INSERT INTO ObiectiveAmbalaje (An, LeiPeKg, ObiectivDeValorificare, ObiectivDeValorificarePrinReciclare) VALUES (2010, 2, 0.48, 0.42);
+INSERT INTO ObiectiveAmbalaje (An, LeiPeKg, ObiectivDeValorificare, ObiectivDeValorificarePrinReciclare) VALUES (2011, 2, 0.50, 0.46);
+INSERT INTO ObiectiveAmbalaje (An, LeiPeKg, ObiectivDeValorificare, ObiectivDeValorificarePrinReciclare) VALUES (2012, 2, 0.53, 0.50);
+INSERT INTO ObiectiveAmbalaje (An, LeiPeKg, ObiectivDeValorificare, ObiectivDeValorificarePrinReciclare) VALUES (2013, 2, 0.60, 0.55);
+CREATE TABLE ObiectiveMinimeAmbalaje (TipDeMaterial INTEGER, An INTEGER, Obiectiv CURRENCY,
+    CONSTRAINT PK_ObiectiveMinimeAmbalaje PRIMARY KEY (TipDeMaterial, An));
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (1, 2006, 0.48);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (2, 2006, 0.10);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (3, 2006, 0.26);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (4, 2006, 0.04);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (5, 2006, 0.22);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (1, 2007, 0.55);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (2, 2007, 0.12);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (3, 2007, 0.40);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (4, 2007, 0.09);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (5, 2007, 0.34);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (1, 2008, 0.60);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (2, 2008, 0.14);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (3, 2008, 0.50);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (4, 2008, 0.09);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (5, 2008, 0.44);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (1, 2009, 0.60);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (2, 2009, 0.16);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (3, 2009, 0.50);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (4, 2009, 0.12);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (5, 2009, 0.48);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (1, 2010, 0.60);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (2, 2010, 0.18);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (3, 2010, 0.50);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (4, 2010, 0.15);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (5, 2010, 0.54);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (1, 2011, 0.60);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (2, 2011, 0.225);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (3, 2011, 0.50);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (4, 2011, 0.15);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (5, 2011, 0.60);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (1, 2012, 0.60);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (2, 2012, 0.225);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (3, 2012, 0.50);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (4, 2012, 0.15);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (5, 2012, 0.60);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (1, 2013, 0.60);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (2, 2013, 0.225);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (3, 2013, 0.50);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (4, 2013, 0.15);
+INSERT INTO ObiectiveMinimeAmbalaje (TipDeMaterial, An, Obiectiv) VALUES (5, 2013, 0.60);
+UPDATE Settings SET [Value] = '1.1' WHERE [Name] = 'Version';
