@@ -571,6 +571,8 @@ namespace Declaratii {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                // The number's box shows 0 for a new taxpayer.
+                this.columnNumar.DefaultValue = ((int)(0));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
