@@ -144,7 +144,7 @@ namespace Declaratii.Tests
                     catch (Exception e) { error = e; }
                     finally { done.Set(); }
                 });
-                if (!done.Wait(TimeSpan.FromMinutes(2)))
+                if (!done.Wait(TimeSpan.FromSeconds(20)))
                     throw new TimeoutException("The program did not finish: " + string.Join(" | ", Dialogs));
             }
             if (error != null)
@@ -158,6 +158,7 @@ namespace Declaratii.Tests
         private static void Tick(object sender, EventArgs e)
         {
             answered.RemoveWhere(form => !form.Visible);
+            if (Environment.GetEnvironmentVariable("APPDEBUG") != null) System.IO.File.AppendAllText("/tmp/tick.log", string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible + ":" + f.Modal)) + "\n");
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
             {
                 if (!form.Visible || answered.Contains(form))

@@ -197,7 +197,9 @@ namespace Declaratii
 
     void addContribuabilButton_Click(object sender, EventArgs e)
     {
-      contribuabiliBindingSource.AddNew();
+      // Mono's BindingSource.AddNew leaves the current item where it was, so the new row is made
+      // current here, as the framework's AddNew does; the same holds below.
+      contribuabiliBindingSource.Position = contribuabiliBindingSource.IndexOf(contribuabiliBindingSource.AddNew());
       contribuabiliBindingSource.ResetCurrentItem();
       SetCurrentDocument(Document.Contribuabil, true);
       ValidateJudetComboBox();
@@ -228,7 +230,7 @@ namespace Declaratii
     void addDeclaratieButton_Click(object sender, EventArgs e)
     {
       OnClosedDeclaratieUI();
-      declaratiiBindingSource.AddNew();
+      declaratiiBindingSource.Position = declaratiiBindingSource.IndexOf(declaratiiBindingSource.AddNew());
       ((DataRowView)declaratiiBindingSource.Current)["Contribuabil"] = GetCurrentContribuabilNode().Tag;
       declaratiiBindingSource.EndEdit();
       declaratiiBindingSource.ResetCurrentItem();
@@ -487,7 +489,7 @@ namespace Declaratii
 
     void addSectiuneaIIIButton_Click(object sender, EventArgs e)
     {
-      declaratiiSectiuneaIIIBindingSource.AddNew();
+      declaratiiSectiuneaIIIBindingSource.Position = declaratiiSectiuneaIIIBindingSource.IndexOf(declaratiiSectiuneaIIIBindingSource.AddNew());
       declaratiiSectiuneaIIIBindingSource.ResetCurrentItem();
       CantitateDeAmbalajeFormShowDialog();
     }
@@ -620,7 +622,7 @@ namespace Declaratii
 
         if (found) continue;
 
-        dateDeclaratiiSectiuneaIIBindingSource.AddNew();
+        dateDeclaratiiSectiuneaIIBindingSource.Position = dateDeclaratiiSectiuneaIIBindingSource.IndexOf(dateDeclaratiiSectiuneaIIBindingSource.AddNew());
         DataRowView row3 = (DataRowView)dateDeclaratiiSectiuneaIIBindingSource.Current;
         row3["Camp"] = camp;
         row3["Valoare"] = valoare;

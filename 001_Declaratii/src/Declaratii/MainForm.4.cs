@@ -361,7 +361,8 @@ namespace Declaratii
 			if (e.ColumnIndex == valoareColumn.Index)
 			{
 				decimal? value;
-				e.Cancel = false == IsValidTaxa((string)e.FormattedValue, out value);
+				// Under Mono the value comes already parsed, and checked, by DataGridViewTaxaCell.
+				e.Cancel = false == IsValidTaxa(e.FormattedValue as string, out value);
 			}
 		}
 

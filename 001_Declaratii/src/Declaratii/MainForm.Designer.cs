@@ -1616,8 +1616,8 @@ namespace Declaratii
             // declaratiiSectiuneaIIIBindingSource
             // 
             this.declaratiiSectiuneaIIIBindingSource.AllowNew = true;
-            this.declaratiiSectiuneaIIIBindingSource.DataMember = "DeclaratiiDeclaratiiSectiuneaIII";
             this.declaratiiSectiuneaIIIBindingSource.DataSource = this.declaratiiBindingSource;
+            this.declaratiiSectiuneaIIIBindingSource.DataMember = "DeclaratiiDeclaratiiSectiuneaIII";
             this.declaratiiSectiuneaIIIBindingSource.PositionChanged += new System.EventHandler(this.declaratiiSectiuneaIIIBindingSource_PositionChanged);
             // 
             // addEditDeleteAfisareCalculSectiuneaIIIFlowLayoutPanel
@@ -2661,8 +2661,8 @@ namespace Declaratii
             // 
             // dateDeclaratiiSectiuneaIIBindingSource
             // 
-            this.dateDeclaratiiSectiuneaIIBindingSource.DataMember = "DeclaratiiDateDeclaratiiSectiuneaII";
             this.dateDeclaratiiSectiuneaIIBindingSource.DataSource = this.declaratiiBindingSource;
+            this.dateDeclaratiiSectiuneaIIBindingSource.DataMember = "DeclaratiiDateDeclaratiiSectiuneaII";
             // 
             // declaratieReportDataTableAdapter
             // 
@@ -2687,8 +2687,8 @@ namespace Declaratii
             // 
             // cantitatiAmbalajePentruCalculBindingSource
             // 
-            this.cantitatiAmbalajePentruCalculBindingSource.DataMember = "DeclaratiiDeclaratiiSectiuneaIII";
             this.cantitatiAmbalajePentruCalculBindingSource.DataSource = this.calculAnvelopeTabelBindingSource;
+            this.cantitatiAmbalajePentruCalculBindingSource.DataMember = "DeclaratiiDeclaratiiSectiuneaIII";
             // 
             // mainMenu
             // 

@@ -281,6 +281,7 @@ namespace Declaratii
             anvelopeCantitateGestionataTextBox.MainForm = this;
             // Null cells in the value column show as blank instead of the grid's default text.
             valoareColumn.DefaultCellStyle.NullValue = "";
+            valoareColumn.CellTemplate = new DataGridViewTaxaCell();
             // The NumericUpDown default maximum is 100. Raising it lets the document number take
             // any positive int.
             numarNumericUpDown.Maximum = int.MaxValue;

@@ -7,7 +7,17 @@ namespace Declaratii {
 	class NumberBox : TextBox {
 		public bool ImmediateError, AllowNull = true;
 
-		public NumberBox() { TextAlign = HorizontalAlignment.Right; }
+		public NumberBox() {
+			TextAlign = HorizontalAlignment.Right;
+			// Mono's bindings refuse an empty text for a number column, which the framework's store as
+			// null: here an empty box stores null too.
+			DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e) {
+				if (e.Action == CollectionChangeAction.Add)
+					((Binding)e.Element).Parse += delegate(object binding, ConvertEventArgs c) {
+						if ("".Equals(c.Value)) c.Value = DBNull.Value;
+					};
+			};
+		}
 		public MainForm MainForm { get; set; }
 
 		protected override void OnValidating(CancelEventArgs e) {
