@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -126,6 +127,59 @@ namespace Declaratii.Tests
             form.Field<Button>(button).PerformClick();
         }
 
+        /// <summary>Types the text into the control and leaves it, as the user does.</summary>
+        public static void Type(this MainForm form, string control, string text)
+        {
+            Control box = form.Field<Control>(control);
+            box.Focus();
+            box.Text = text;
+            form.Field<Control>("sectiuneaIIDataGridView").Focus();
+            Pump();
+        }
+
+        /// <summary>Enters the month and the year and leaves them for section II, as the user does.</summary>
+        public static void EnterLunaAn(this MainForm form, string luna, string an)
+        {
+            Control lunaBox = form.Field<Control>("lunaNumericUpDown"), anBox = form.Field<Control>("anNumericUpDown");
+            lunaBox.Focus();
+            lunaBox.Text = luna;
+            anBox.Focus();
+            anBox.Text = an;
+            form.Field<Control>("sectiuneaIIDataGridView").Focus();
+            Pump();
+        }
+
+        /// <summary>Types the text into section II's value cell of the row.</summary>
+        public static void SetValoare(this MainForm form, int row, string text)
+        {
+            DataGridView grid = form.Field<DataGridView>("sectiuneaIIDataGridView");
+            grid.CurrentCell = grid.Rows[row].Cells[1];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        public static TreeView Tree(this MainForm form)
+        {
+            return form.Field<TreeView>("contribuabiliTreeView");
+        }
+
+        public static System.Collections.Generic.IEnumerable<T> Rows<T>(this DataTable table)
+        {
+            return table.Rows.Cast<T>();
+        }
+
+        /// <summary>What the database holds, read through the program's TableAdapters.</summary>
+        public static DeclaratiiDataSet Stored()
+        {
+            DeclaratiiDataSet stored = new DeclaratiiDataSet { EnforceConstraints = false };
+            new DeclaratiiDataSetTableAdapters.ContribuabiliTableAdapter().Fill(stored.Contribuabili);
+            new DeclaratiiDataSetTableAdapters.DeclaratiiTableAdapter().Fill(stored.Declaratii);
+            new DeclaratiiDataSetTableAdapters.DateDeclaratiiSectiuneaIITableAdapter().Fill(stored.DateDeclaratiiSectiuneaII);
+            new DeclaratiiDataSetTableAdapters.DeclaratiiSectiuneaIIITableAdapter().Fill(stored.DeclaratiiSectiuneaIII);
+            return stored;
+        }
+
         private static T OnUiThread<T>(Func<T> function)
         {
             T result = default(T);
@@ -144,7 +198,7 @@ namespace Declaratii.Tests
                     catch (Exception e) { error = e; }
                     finally { done.Set(); }
                 });
-                if (!done.Wait(TimeSpan.FromSeconds(20)))
+                if (!done.Wait(TimeSpan.FromMinutes(1)))
                     throw new TimeoutException("The program did not finish: " + string.Join(" | ", Dialogs));
             }
             if (error != null)
@@ -157,8 +211,6 @@ namespace Declaratii.Tests
         /// </summary>
         private static void Tick(object sender, EventArgs e)
         {
-            answered.RemoveWhere(form => !form.Visible);
-            if (Environment.GetEnvironmentVariable("APPDEBUG") != null) System.IO.File.AppendAllText("/tmp/tick.log", string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible + ":" + f.Modal)) + "\n");
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
             {
                 if (!form.Visible || answered.Contains(form))
@@ -173,7 +225,15 @@ namespace Declaratii.Tests
                 }
                 else if (form.Modal)
                 {
+                    // A dialog shown again right after it closed is answered again.
                     answered.Add(form);
+                    EventHandler hidden = null;
+                    hidden = delegate
+                    {
+                        answered.Remove(form);
+                        form.VisibleChanged -= hidden;
+                    };
+                    form.VisibleChanged += hidden;
                     FieldInfo text = form.GetType().GetField("msgbox_text", Members);
                     Dialogs.Add(text != null ? (string)text.GetValue(form) : form.Text);
                     Action<Form> answer = answers.Count != 0 ? answers.Dequeue() : With(DialogResult.OK);

@@ -264,6 +264,9 @@ namespace Declaratii
       declaratiiBindingSource.Position = declaratiiBindingSource.Find(
                                           "Id", contribuabiliTreeView.SelectedNode.Tag);
       declaratiiBindingSource.ResetCurrentItem();
+      // Mono's ResetCurrentItem leaves the related lists of sections II and III as they were, which
+      // misses an Id the declaration got when it was stored; resetting the bindings renews them.
+      declaratiiBindingSource.ResetBindings(false);
 
       foreach (DeclaratiiDataSet.StructuraDeclaratiiSectiuneaIIRow row in
         declaratiiDataSet.StructuraDeclaratiiSectiuneaII.Rows)
