@@ -1,33 +1,101 @@
+extern alias declaratii;
+
+using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Declaratii.DeclaratiiDataSetTableAdapters;
 using Xunit;
+using Jet = declaratii::System.Data.OleDb;
 
 namespace Declaratii.Tests
 {
     public class StartTests
     {
+        private const string Refused = "Formatul bazei de date nu este suportat de această versiune a aplicaţiei.";
+
         [Fact]
         public void FirstStartCreatesTheDatabaseAndShowsTheMainWindow()
         {
             App.DeleteDatabase();
-            string title = null, firstJudet = null, secondJudet = null, save = null;
-            int nodes = -1;
+            string title = null, save = null;
+            string[] judete = null;
+            int nodes = -1, structura = -1, materiale = -1;
             App.Start(form =>
             {
                 title = form.Text;
-                DataTable judete = (DataTable)form.Field<ComboBox>("judetComboBox").DataSource;
-                firstJudet = (string)judete.Rows[0]["Nume"];
-                secondJudet = (string)judete.Rows[1]["Nume"];
+                judete = ((DataTable)form.Field<ComboBox>("judetComboBox").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["Nume"]).ToArray();
                 save = form.Field<Button>("saveContribuabilButton").Text;
-                nodes = form.Field<TreeView>("contribuabiliTreeView").Nodes.Count;
+                nodes = form.Tree().Nodes.Count;
+                structura = form.declaratiiDataSet.StructuraDeclaratiiSectiuneaII.Rows.Count;
+                materiale = form.declaratiiDataSet.TipuriDeMateriale.Rows.Count;
             });
             Assert.Equal("CALVEFEN - Declaraţii 1.5", title);
-            Assert.Equal("Bucureşti", firstJudet);
-            Assert.Equal("Alba", secondJudet);
+            Assert.Equal(42, judete.Length);
+            Assert.Equal(new[] { "Bucureşti", "Alba", "Arad", "Argeş" }, judete.Take(4));
+            Assert.Equal("Vrancea", judete.Last());
             Assert.Equal("&Salvează", save);
-            Assert.Equal(0, nodes);
+            Assert.Equal(new[] { 0, 11, 5 }, new[] { nodes, structura, materiale });
             Assert.Equal(new[] { "Eşti sigur că vrei să ieşi din program?" }, App.Dialogs);
+            Assert.Equal("2.0", new QueriesTableAdapter().GetSetting("Version"));
+            Assert.Null(new QueriesTableAdapter().GetSetting("Code"));
+        }
+
+        [Fact]
+        public void AVersion1_0DatabaseIsUpgradedTo2_0()
+        {
+            App.DeleteDatabase();
+            Jet.OleDbConnectionStringBuilder csb = new Jet.OleDbConnectionStringBuilder { Provider = "Microsoft.Jet.OLEDB.4.0", DataSource = App.Database };
+            new declaratii::ADOX.CatalogClass().Create(csb.ConnectionString);
+            using (Jet.OleDbConnection connection = new Jet.OleDbConnection(csb.ConnectionString))
+            using (StreamReader script = new StreamReader(typeof(MainForm).Assembly.GetManifestResourceStream("Declaratii.Scripts.1.0.sql")))
+            {
+                connection.Open();
+                foreach (string statement in script.ReadToEnd().Split(new[] { ";\n" }, StringSplitOptions.RemoveEmptyEntries))
+                    new Jet.OleDbCommand(string.Join("\n", statement.Split('\n').Where(line => !line.StartsWith("--"))), connection).ExecuteNonQuery();
+            }
+            Assert.Equal("1.0", new QueriesTableAdapter().GetSetting("Version"));
+
+            bool shown = false;
+            App.Start(form => shown = true);
+            Assert.True(shown);
+            Assert.Equal("2.0", new QueriesTableAdapter().GetSetting("Version"));
+            Assert.Equal(0.80m, new QueriesTableAdapter().GetObligatiePentruAnvelopeUzateForAn(2010));
+            Assert.Equal(0.225m, new QueriesTableAdapter().GetObiectivMinimAmbalaje(2, 2011));
+        }
+
+        [Fact]
+        public void AVersion3_0DatabaseIsRefused()
+        {
+            App.DeleteDatabase();
+            App.Start(form => { });
+            new QueriesTableAdapter().SetSetting("3.0", "Version");
+            bool shown = false;
+            App.Start(form => shown = true);
+            Assert.False(shown);
+            Assert.Equal(new[] { Refused }, App.Dialogs);
+        }
+
+        [Fact]
+        public void ASecondInstanceIsRefused()
+        {
+            bool shown = false;
+            using (File.Open(Path.Combine(App.Folder, "Lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None))
+                App.Start(form => shown = true);
+            Assert.False(shown);
+            Assert.Equal(new[] { "Această instanţă a aplicaţiei este deja în folosinţă." }, App.Dialogs);
+        }
+
+        [Fact]
+        public void AnUnhandledErrorOffersTheErrorReport()
+        {
+            File.WriteAllText(App.Database, "not a database");
+            bool shown = false;
+            App.Start(form => shown = true);
+            Assert.False(shown);
+            Assert.StartsWith("A apărut o eroare negestionată.", App.Dialogs[0]);
+            Assert.Equal(2, App.Dialogs.Count);
         }
     }
 }

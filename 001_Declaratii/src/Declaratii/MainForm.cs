@@ -253,9 +253,6 @@ namespace Declaratii
         public MainForm()
         {
             InitializeComponent();
-            // Mono's BindingSource refuses a sort while it is being initialized, so the months of
-            // the yearly computations are ordered once the components are ready.
-            calculAnvelopeTabelBindingSource.Sort = "Luna ASC";
 
             // If the named resource is missing, GetManifestResourceStream returns null and
             // constructing the Icon throws. The resource name must match the default namespace
@@ -347,6 +344,20 @@ namespace Declaratii
             dateDeclaratiiSectiuneaIITableAdapter.Fill(declaratiiDataSet.DateDeclaratiiSectiuneaII);
             tipuriDeMaterialeTableAdapter.Fill(declaratiiDataSet.TipuriDeMateriale);
             declaratiiSectiuneaIIITableAdapter.Fill(declaratiiDataSet.DeclaratiiSectiuneaIII);
+            // Mono's BindingSource refuses a sort while it is being initialized, so the months of
+            // the yearly computations are ordered here, once the components are ready.
+            calculAnvelopeTabelBindingSource.Sort = "Luna ASC";
+            // Under Mono a BindingSource over another one hands its own (empty) filter on to it, which
+            // undoes the year's filter; the report's layer therefore lists the filtered view itself.
+            calculAnvelopeTabelOneMoreLayerBindingSource.DataSource = calculAnvelopeTabelBindingSource.List;
+            // Mono's BindingSource also keeps the related list of the row it was on when another row
+            // takes that place in the filtered view; renewing the bindings makes the packaging
+            // quantities follow the current declaration.
+            calculAnvelopeTabelBindingSource.ListChanged += delegate(object sender, ListChangedEventArgs e)
+            {
+                if (e.ListChangedType != ListChangedType.Reset)
+                    calculAnvelopeTabelBindingSource.ResetBindings(false);
+            };
             // The county list is rebuilt as a plain table so its order can differ from the stored
             // table.
             var dataTable = new DataTable();
