@@ -92,6 +92,7 @@ namespace Declaratii.Tests
         {
             File.WriteAllText(App.Database, "not a database");
             bool shown = false;
+            App.Answer(App.With(DialogResult.OK), App.With(DialogResult.Cancel));
             App.Start(form => shown = true);
             Assert.False(shown);
             Assert.StartsWith("A apărut o eroare negestionată.", App.Dialogs[0]);
