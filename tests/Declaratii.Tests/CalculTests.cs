@@ -27,8 +27,8 @@ namespace Declaratii.Tests
             });
             DeclaratiiTests.AddDeclaratie(form, 12, 2010, () =>
             {
-                DeclaratiiTests.SetAnvelope(form, "500", "100");
                 DeclaratiiTests.AddAmbalaj(form, 5, "100", "70", "0");
+                DeclaratiiTests.SetAnvelope(form, "500", "100");
             });
         }
 
