@@ -127,6 +127,21 @@ namespace Declaratii.Tests
             form.Field<Button>(button).PerformClick();
         }
 
+        /// <summary>
+        /// Clicks the control with the mouse: the button messages go through Mono's message queue, so
+        /// what the click does runs from the message loop, as the user's does.
+        /// </summary>
+        public static void Click(Control control)
+        {
+            Assembly forms = typeof(Form).Assembly;
+            MethodInfo post = forms.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", Members, null,
+                new[] { typeof(IntPtr), forms.GetType("System.Windows.Forms.Msg"), typeof(IntPtr), typeof(IntPtr) }, null);
+            IntPtr position = (IntPtr)(5 | 5 << 16);
+            post.Invoke(null, new object[] { control.Handle, Enum.ToObject(forms.GetType("System.Windows.Forms.Msg"), 0x201), (IntPtr)1, position });
+            post.Invoke(null, new object[] { control.Handle, Enum.ToObject(forms.GetType("System.Windows.Forms.Msg"), 0x202), IntPtr.Zero, position });
+            Pump();
+        }
+
         /// <summary>Types the text into the control and leaves it, as the user does.</summary>
         public static void Type(this MainForm form, string control, string text)
         {

@@ -98,5 +98,23 @@ namespace Declaratii.Tests
             Assert.StartsWith("A apărut o eroare negestionată.", App.Dialogs[0]);
             Assert.Equal(2, App.Dialogs.Count);
         }
+
+        [Fact]
+        public void AnErrorInAWindowOffersTheErrorReport()
+        {
+            App.DeleteDatabase();
+            string database = App.Database;
+            Exception error = Record.Exception(() => App.Start(form =>
+            {
+                form.Press("addContribuabilButton");
+                form.Field<TextBox>("denumireTextBox").Text = "Alfa SRL";
+                form.Field<TextBox>("cifTextBox").Text = "12345674";
+                File.WriteAllText(database, "not a database any more");
+                App.Click(form.Field<Button>("saveContribuabilButton"));
+            }));
+            Assert.True(error != null, string.Join(" | ", App.Dialogs));
+            Assert.Contains("not a database", error.Message);
+            Assert.StartsWith("A apărut o eroare negestionată.", App.Dialogs[1]);
+        }
     }
 }

@@ -16,6 +16,13 @@ namespace MimeVex.ErrorReporting
             // Forms dialog, so they reach the catch below or the domain handler.
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
 
+            // Mono ignores the mode above and hands what an event handler throws to this event instead;
+            // the framework never raises it in that mode.
+            Application.ThreadException += delegate (object sender, System.Threading.ThreadExceptionEventArgs e)
+            {
+                HandleException(e.Exception);
+            };
+
             // Covers exceptions raised on other threads, which the catch below never sees.
             AppDomain.CurrentDomain.UnhandledException += delegate (object sender, UnhandledExceptionEventArgs e)
             {
