@@ -49,8 +49,6 @@ namespace System.Data.OleDb
         private string connectionString;
         internal SqliteConnection Inner;
 
-        public OleDbConnection() { }
-
         public OleDbConnection(string connectionString)
         {
             ConnectionString = connectionString;
@@ -158,8 +156,6 @@ namespace System.Data.OleDb
     public sealed class OleDbCommand : DbCommand
     {
         private readonly OleDbParameterCollection parameters = new OleDbParameterCollection();
-
-        public OleDbCommand() { }
 
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
@@ -293,11 +289,6 @@ namespace System.Data.OleDb
         protected override RowUpdatedEventArgs CreateRowUpdatedEvent(DataRow dataRow, IDbCommand command, StatementType statementType, DataTableMapping tableMapping)
         {
             return new OleDbRowUpdatedEventArgs(dataRow, command, statementType, tableMapping);
-        }
-
-        protected override RowUpdatingEventArgs CreateRowUpdatingEvent(DataRow dataRow, IDbCommand command, StatementType statementType, DataTableMapping tableMapping)
-        {
-            return new RowUpdatingEventArgs(dataRow, command, statementType, tableMapping);
         }
 
         protected override void OnRowUpdated(RowUpdatedEventArgs value)
