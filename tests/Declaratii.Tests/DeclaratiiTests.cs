@@ -22,7 +22,11 @@ namespace Declaratii.Tests
             App.Pump();
         }
 
-        internal static void AddAmbalaj(MainForm form, int material, string introdus, string reciclare, string alteMetode)
+        /// <summary>
+        /// Fills the packaging dialog and saves; then, if given, runs on the dialog still shown.
+        /// </summary>
+        internal static void AddAmbalaj(MainForm form, int material, string introdus, string reciclare, string alteMetode,
+            Action then = null)
         {
             form.Field<DataGridView>("sectiuneaIIDataGridView").CurrentCell = form.Field<DataGridView>("sectiuneaIIDataGridView").Rows[4].Cells[1];
             App.Answer(dialog =>
@@ -32,6 +36,8 @@ namespace Declaratii.Tests
                 form.Field<TextBox>("cantitateaValorificataPrinReciclareTextBox").Text = reciclare;
                 form.Field<TextBox>("cantitateaValorificataPrinAlteMetodeTextBox").Text = alteMetode;
                 form.Press("saveCantitateDeAmbalajeButton");
+                if (then != null)
+                    then();
             });
             form.Press("addSectiuneaIIIButton");
         }
@@ -178,17 +184,11 @@ namespace Declaratii.Tests
                 // Section III: a material already listed is refused.
                 AddAmbalaj(form, 2, "100", "10", "0");
                 string duplicate = null;
-                App.Answer(dialog =>
+                AddAmbalaj(form, 2, "200", "0", "0", () =>
                 {
-                    form.Field<ComboBox>("tipDeMaterialComboBox").SelectedValue = 2;
-                    form.Field<TextBox>("cantitateaIntrodusaPePiataNationalaTextBox").Text = "200";
-                    form.Field<TextBox>("cantitateaValorificataPrinReciclareTextBox").Text = "0";
-                    form.Field<TextBox>("cantitateaValorificataPrinAlteMetodeTextBox").Text = "0";
-                    form.Press("saveCantitateDeAmbalajeButton");
                     duplicate = form.Field<ErrorProvider>("errorProvider").GetError(form.Field<Control>("tipDeMaterialComboBox"));
                     form.Press("cancelCantitateDeAmbalajeButton");
                 });
-                form.Press("addSectiuneaIIIButton");
                 Assert.Equal("Materialul introdus există deja în listă.", duplicate);
                 Assert.Single(form.Field<BindingSource>("declaratiiSectiuneaIIIBindingSource"));
 

@@ -238,12 +238,15 @@ namespace Declaratii.DeclaratiiDataSetTableAdapters
     }
 
     /// <summary>
-    /// The single-value queries, each run on its own connection.
+    /// The single-value queries and the setting's update.
     /// </summary>
     [DesignerCategory("code")]
     public partial class QueriesTableAdapter : Component
     {
-        private object ExecuteScalar(string commandText, params object[] values)
+        /// <summary>
+        /// Runs the command on a connection of its own, the values bound to its parameters in order.
+        /// </summary>
+        private static T Execute<T>(string commandText, Func<OleDbCommand, T> run, params object[] values)
         {
             using (OleDbConnection connection = new OleDbConnection(TableAdapter.ConnectionString))
             {
@@ -251,9 +254,14 @@ namespace Declaratii.DeclaratiiDataSetTableAdapters
                 foreach (object value in values)
                     command.Parameters.Add(new OleDbParameter { Value = value });
                 connection.Open();
-                object returnValue = command.ExecuteScalar();
-                return returnValue is DBNull ? null : returnValue;
+                return run(command);
             }
+        }
+
+        private static object ExecuteScalar(string commandText, params object[] values)
+        {
+            object returnValue = Execute(commandText, command => command.ExecuteScalar(), values);
+            return returnValue is DBNull ? null : returnValue;
         }
 
         public virtual int? GetNumberOfDeclaratiiForContribuabilLunaAn(int contribuabil, int luna, int an)
@@ -306,14 +314,7 @@ namespace Declaratii.DeclaratiiDataSetTableAdapters
 
         public virtual int SetSetting(string value, string name)
         {
-            using (OleDbConnection connection = new OleDbConnection(TableAdapter.ConnectionString))
-            {
-                OleDbCommand command = new OleDbCommand("UPDATE Settings SET [Value] = ? WHERE [Name] = ?", connection);
-                command.Parameters.Add(new OleDbParameter { Value = value });
-                command.Parameters.Add(new OleDbParameter { Value = name });
-                connection.Open();
-                return command.ExecuteNonQuery();
-            }
+            return Execute("UPDATE Settings SET [Value] = ? WHERE [Name] = ?", command => command.ExecuteNonQuery(), value, name);
         }
     }
 
