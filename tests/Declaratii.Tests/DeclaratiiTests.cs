@@ -68,7 +68,7 @@ namespace Declaratii.Tests
         {
             App.DeleteDatabase();
             string[] nodes = null;
-            object shown = null;
+            object shown = null, material = null;
             App.Start(form =>
             {
                 ContribuabiliTests.AddContribuabil(form, "Alfa SRL", "12345674", 1);
@@ -96,9 +96,11 @@ namespace Declaratii.Tests
                 SelectDeclaratie(form, 0);
                 nodes = form.Tree().Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
                 shown = Valoare(form, 0);
+                material = form.Field<DataGridView>("sectiuneaIIIDataGridView").Rows[0].Cells[0].FormattedValue;
             });
             Assert.Equal(new[] { "Declaraţie - 6.2010" }, nodes);
             Assert.Equal(150m, shown);
+            Assert.Equal("Plastic", material);
         }
 
         [Fact]

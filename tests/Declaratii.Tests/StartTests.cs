@@ -2,8 +2,10 @@ extern alias declaratii;
 
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Declaratii.DeclaratiiDataSetTableAdapters;
 using Xunit;
@@ -80,9 +82,29 @@ namespace Declaratii.Tests
         [Fact]
         public void ASecondInstanceIsRefused()
         {
+            // The first instance is the built program in a process of its own, copied into the
+            // program's folder so that it takes the same Lock file; it holds the lock once its
+            // database exists.
+            App.DeleteDatabase();
+            string exe = Path.Combine(App.Folder, "Declaratii.exe");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Declaratii.exe"), exe, true);
+            ProcessStartInfo first = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false };
+            first.EnvironmentVariables["MONO_PATH"] = AppDomain.CurrentDomain.BaseDirectory;
+            Process process = Process.GetProcessById(Process.Start(first).Id);
             bool shown = false;
-            using (File.Open(Path.Combine(App.Folder, "Lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None))
+            try
+            {
+                for (int i = 0; i < 300 && !File.Exists(App.Database); i++)
+                    Thread.Sleep(100);
                 App.Start(form => shown = true);
+            }
+            finally
+            {
+                process.Kill();
+                process.WaitForExit();
+                File.Delete(exe);
+                App.DeleteDatabase();
+            }
             Assert.False(shown);
             Assert.Equal(new[] { "Această instanţă a aplicaţiei este deja în folosinţă." }, App.Dialogs);
         }

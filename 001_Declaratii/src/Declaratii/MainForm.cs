@@ -282,6 +282,19 @@ namespace Declaratii
             // The NumericUpDown default maximum is 100. Raising it lets the document number take
             // any positive int.
             numarNumericUpDown.Maximum = int.MaxValue;
+            // Mono's NumericUpDown draws right-aligned text out of sight, so the number is shown
+            // left-aligned.
+            numarNumericUpDown.TextAlign = HorizontalAlignment.Left;
+            // Mono's combo box cell shows the stored material id instead of looking up its display
+            // member, so the Material column is given the material's name here.
+            sectiuneaIIIDataGridView.CellFormatting += delegate(object sender, DataGridViewCellFormattingEventArgs e)
+            {
+                if (e.ColumnIndex == tipDeMaterialDataGridViewTextBoxColumn.Index && e.Value is int)
+                {
+                    e.Value = declaratiiDataSet.TipuriDeMateriale.FindById((int)e.Value).Nume;
+                    e.FormattingApplied = true;
+                }
+            };
             sectiuneaIIDataGridView.AutoGenerateColumns = false;
             cantitateDeAmbalajeForm.Controls.Add(cantitateDeAmbalajeTableLayoutPanel);
             cantitateDeAmbalajeForm.AcceptButton = saveCantitateDeAmbalajeButton;

@@ -16,6 +16,17 @@ namespace MimeVex.InstanceLock
                 // The open handle on the Lock file is the lock; a second copy started from the
                 // same folder fails to open it and shows the message instead of running.
                 fileStream = File.OpenWrite(Path.Combine(Application.StartupPath, "Lock"));
+                // Mono enforces the handle's share mode only inside one process, so the operating
+                // system's lock on the file also refuses a copy started in another process.
+                try
+                {
+                    fileStream.Lock(0, 1);
+                }
+                catch (IOException)
+                {
+                    fileStream.Close();
+                    throw;
+                }
             }
             catch (IOException)
             {
