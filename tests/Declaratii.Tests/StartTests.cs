@@ -103,7 +103,9 @@ namespace Declaratii.Tests
                 process.Kill();
                 process.WaitForExit();
                 File.Delete(exe);
+                // It may have been ended while writing its database, which leaves SQLite's journal.
                 App.DeleteDatabase();
+                File.Delete(App.Database + "-journal");
             }
             Assert.False(shown);
             Assert.Equal(new[] { "Această instanţă a aplicaţiei este deja în folosinţă." }, App.Dialogs);
