@@ -1,8 +1,7 @@
 // Stand-in for the Jet OLE DB provider (System.Data.OleDb), which Mono does not implement, and for
 // ADOX's catalog. It keeps only the members the program calls and hands the work to SQLite through
-// Mono.Data.Sqlite; the
-// database file keeps the name and place the program gives it. As with Jet, integer results come
-// back as Int32. Only the Jet forms SQLite has no spelling for are translated, in Translate.
+// Mono.Data.Sqlite; the database file keeps the name and place the program gives it. As with Jet,
+// integer results come back as Int32. Only the Jet forms SQLite has no spelling for are translated, in Translate.
 using System;
 using System.Collections;
 using System.Collections.Generic;

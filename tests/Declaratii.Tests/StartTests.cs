@@ -90,7 +90,7 @@ namespace Declaratii.Tests
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Declaratii.exe"), exe, true);
             ProcessStartInfo first = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false };
             first.EnvironmentVariables["MONO_PATH"] = AppDomain.CurrentDomain.BaseDirectory;
-            Process process = Process.GetProcessById(Process.Start(first).Id);
+            Process process = Process.Start(first);
             bool shown = false;
             try
             {
