@@ -52,16 +52,22 @@ namespace Declaratii.Tests
             App.DeleteDatabase();
             string[] nodes = null;
             string loaded = null;
+            bool inView = false;
             App.Start(form =>
             {
                 AddContribuabil(form, "Alfa SRL", "12345674", 1);
                 form.Press("editContribuabilButton");
                 loaded = form.Field<TextBox>("cifTextBox").Text;
+                // The screen opens a second time here, and all of it, Salvează included, still fits
+                // in its view.
+                Control panel = form.Field<Control>("contribuabilTableLayoutPanel");
+                inView = panel.ClientRectangle.Contains(panel.DisplayRectangle);
                 form.Field<TextBox>("denumireTextBox").Text = "Alfa Grup SRL";
                 form.Press("saveContribuabilButton");
                 nodes = Nodes(form);
             });
             Assert.Equal("12345674", loaded);
+            Assert.True(inView);
             Assert.Equal(new[] { "Alfa Grup SRL#1" }, nodes);
             Assert.Equal("Alfa Grup SRL", App.Stored().Contribuabili.FindById(1).Denumire);
         }

@@ -285,6 +285,14 @@ namespace Declaratii
             // Mono's NumericUpDown draws right-aligned text out of sight, so the number is shown
             // left-aligned.
             numarNumericUpDown.TextAlign = HorizontalAlignment.Left;
+            // Mono's auto-sized group box adds its padding around a docked child on each layout, and
+            // Mono's auto-sized tables take the whole width their table offers, which grows by the
+            // right-docked buttons' width on each layout; so the address panel is left undocked and
+            // the taxpayer's panels keep their designed widths.
+            adresaTableLayoutPanel.Dock = DockStyle.None;
+            denumireTableLayoutPanel.MaximumSize = new Size(415, 0);
+            cifTableLayoutPanel.MaximumSize = new Size(263, 0);
+            contTableLayoutPanel.MaximumSize = new Size(476, 0);
             // Mono's combo box cell shows the stored material id instead of looking up its display
             // member, so the Material column is given the material's name here.
             sectiuneaIIIDataGridView.CellFormatting += delegate(object sender, DataGridViewCellFormattingEventArgs e)
