@@ -5,6 +5,7 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Declaratii.DeclaratiiDataSetTableAdapters;
@@ -139,6 +140,31 @@ namespace Declaratii.Tests
             Assert.True(error != null, string.Join(" | ", App.Dialogs));
             Assert.Contains("not a database", error.Message);
             Assert.StartsWith("A apărut o eroare negestionată.", App.Dialogs[1]);
+        }
+
+        [Fact]
+        public void AnErrorOnAWorkerThreadOffersTheErrorReportOnASingleThreadedApartment()
+        {
+            App.DeleteDatabase();
+            ApartmentState apartment = ApartmentState.Unknown;
+            App.Start(form =>
+            {
+                // The runtime calls the program's domain handler on the worker thread that threw; a
+                // real unhandled error there would end the test process, so the handler is called.
+                Delegate handler = ((Delegate)typeof(AppDomain).GetField("UnhandledException", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(AppDomain.CurrentDomain)).GetInvocationList().Last(h => h.Method.DeclaringType.Assembly == typeof(MainForm).Assembly);
+                App.Answer(App.With(DialogResult.OK), dialog =>
+                {
+                    apartment = Thread.CurrentThread.GetApartmentState();
+                    dialog.DialogResult = DialogResult.Cancel;
+                });
+                Thread worker = new Thread(() => handler.DynamicInvoke(AppDomain.CurrentDomain, new UnhandledExceptionEventArgs(new InvalidOperationException(), true)));
+                worker.Start();
+                while (worker.IsAlive)
+                    App.Pump();
+            });
+            Assert.StartsWith("A apărut o eroare negestionată.", App.Dialogs[0]);
+            Assert.Equal(ApartmentState.STA, apartment);
         }
     }
 }

@@ -77,6 +77,7 @@ namespace Declaratii
             {
                 MessageBox.Show("Formatul bazei de date nu este suportat de această versiune a aplicaţiei.",
                     Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                cn.Close();
                 return false;
             }
             // Each script newer than the stored version runs in array order, so databaseVersions

@@ -602,7 +602,8 @@ namespace Declaratii
 		private byte[] GetBytes(Bitmap bitmap)
 		{
 			MemoryStream ms = new MemoryStream();
-			bitmap.Save(ms, ImageFormat.Bmp);
+			using (bitmap)
+				bitmap.Save(ms, ImageFormat.Bmp);
 			return ms.GetBuffer();
 		}
 		#endregion

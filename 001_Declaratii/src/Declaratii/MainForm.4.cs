@@ -430,17 +430,19 @@ namespace Declaratii
 				return;
 			}
 
-			SaveFileDialog saveFileDialog;
-			if (DialogResult.OK != (saveFileDialog = new SaveFileDialog() { Filter = string.Format("{0}|*.txt|{1}|*.*", GetString("Text files"), GetString("All files")) }).ShowDialog(this))
-				return;
-
-			try
-			{ File.WriteAllText(saveFileDialog.FileName, data); }
-			catch (SystemException x)
+			using (SaveFileDialog saveFileDialog = new SaveFileDialog() { Filter = string.Format("{0}|*.txt|{1}|*.*", GetString("Text files"), GetString("All files")) })
 			{
-				MessageBox.Show(this, x.Message,
-						GetString(Application.ProductName), MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return;
+				if (DialogResult.OK != saveFileDialog.ShowDialog(this))
+					return;
+
+				try
+				{ File.WriteAllText(saveFileDialog.FileName, data); }
+				catch (SystemException x)
+				{
+					MessageBox.Show(this, x.Message,
+							GetString(Application.ProductName), MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
 			}
 		}
 

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Microsoft.Win32;
@@ -23,10 +24,15 @@ namespace MimeVex.ErrorReporting
                 HandleException(e.Exception);
             };
 
-            // Covers exceptions raised on other threads, which the catch below never sees.
+            // Covers exceptions raised on other threads, which the catch below never sees. Those
+            // threads need not be single-threaded apartments, which the save dialog requires, so the
+            // report is made on one of its own, waited for.
             AppDomain.CurrentDomain.UnhandledException += delegate (object sender, UnhandledExceptionEventArgs e)
             {
-                HandleException(e.ExceptionObject);
+                Thread thread = new Thread(delegate () { HandleException(e.ExceptionObject); });
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                thread.Join();
             };
 
             try
