@@ -5,7 +5,6 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Declaratii.DeclaratiiDataSetTableAdapters;
@@ -151,8 +150,8 @@ namespace Declaratii.Tests
             {
                 // The runtime calls the program's domain handler on the worker thread that threw; a
                 // real unhandled error there would end the test process, so the handler is called.
-                Delegate handler = ((Delegate)typeof(AppDomain).GetField("UnhandledException", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .GetValue(AppDomain.CurrentDomain)).GetInvocationList().Last(h => h.Method.DeclaringType.Assembly == typeof(MainForm).Assembly);
+                Delegate handler = AppDomain.CurrentDomain.Field<Delegate>("UnhandledException").GetInvocationList()
+                    .Last(h => h.Method.DeclaringType.Assembly == typeof(MainForm).Assembly);
                 App.Answer(App.With(DialogResult.OK), dialog =>
                 {
                     apartment = Thread.CurrentThread.GetApartmentState();
