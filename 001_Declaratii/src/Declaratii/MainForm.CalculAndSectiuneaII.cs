@@ -32,7 +32,7 @@ namespace Declaratii
 			}
 
 			int idContribuabil = (int)GetCurrentContribuabilNode().Tag;
-			int an = (int)anNumericUpDown.Value;
+			int an = anNumericUpDown.Value;
 			UpdateCurenta(idContribuabil, an);
 
 			calculAnvelopeTabelBindingSource.Filter =
@@ -153,7 +153,7 @@ namespace Declaratii
 			}
 
 			int idContribuabil = (int)GetCurrentContribuabilNode().Tag;
-			int an = (int)anNumericUpDown.Value;
+			int an = anNumericUpDown.Value;
 			UpdateCurenta(idContribuabil, an);
 
 			calculAnvelopeTabelBindingSource.Filter =
@@ -182,8 +182,7 @@ namespace Declaratii
 							cantitateaValorificata += (decimal)viewRow["CantitateaValorificataPrinAlteMetode"];
 						}
 				}
-				// new decimal(6, 0, 0, false, 1) is 6 with scale 1, that is 0.6.
-				ambalajeDinSticla = cantitateaValorificata >= new decimal(6, 0, 0, false, 1) * cantitateaIntrodusaPePiataNationala;
+				ambalajeDinSticla = cantitateaValorificata >= 0.6m * cantitateaIntrodusaPePiataNationala;
 
 				obiectiveAutoritateaNationala = queriesTableAdapter.GetObiectivDeValorificare(an).Value;
 				cantitateaIntrodusaPePiataNationala = 0;
@@ -636,7 +635,7 @@ namespace Declaratii
 			{
 				// While WM_CLOSE is processed, ShouldNotValidate returns true so validation
 				// handlers cannot block closing.
-				case 0x0010: // WM_CLOSE
+				case WM_CLOSE:
 					inWmClose = true;
 					base.WndProc(ref m);
 					inWmClose = false;

@@ -47,7 +47,6 @@ namespace Declaratii
 
     void contribuabiliTreeView_BeforeSelect(object sender, TreeViewCancelEventArgs e)
     {
-      MethodInvoker showMsgMethInvoker = null;
       // Selecting another node is allowed freely only when nothing is open or a declaration is
       // only being viewed; a report is closed first, and an open edit cancels the selection.
       if (currentDocument == Document.None || (currentDocument == Document.Declaratie && declaratieReadOnly))
@@ -63,12 +62,8 @@ namespace Declaratii
       // selection change.
       e.Cancel = true;
       if (currentDocument == Document.Declaratie)
-      {
-        if (showMsgMethInvoker == null)
-          showMsgMethInvoker = delegate { MessageBox.Show(GetString("Vă rugăm închideţi declaraţia!"),
-            GetString(Application.ProductName), MessageBoxButtons.OK, MessageBoxIcon.Warning); };
-        LaunchOnAnotherMessageLoopIteration(showMsgMethInvoker);
-      }
+        LaunchOnAnotherMessageLoopIteration(delegate { MessageBox.Show(GetString("Vă rugăm închideţi declaraţia!"),
+          GetString(Application.ProductName), MessageBoxButtons.OK, MessageBoxIcon.Warning); });
     }
 
     /// <summary>
@@ -337,7 +332,6 @@ namespace Declaratii
 
     void lunaAnPanel_Validating(object sender, System.ComponentModel.CancelEventArgs e)
     {
-      MethodInvoker showMsgMethInvoker = null;
       if (ShouldNotValidate(sender)) return;
       // A month is supported only if both a version for the month and the used-tyre obligation for
       // the year exist.
@@ -348,10 +342,8 @@ namespace Declaratii
       )
       {
         e.Cancel = true;
-        if (showMsgMethInvoker == null)
-          showMsgMethInvoker = delegate { MessageBox.Show(GetString("Această lună nu este suportată."),
-            GetString(Application.ProductName), MessageBoxButtons.OK, MessageBoxIcon.Warning); };
-        LaunchOnAnotherMessageLoopIteration(showMsgMethInvoker);
+        LaunchOnAnotherMessageLoopIteration(delegate { MessageBox.Show(GetString("Această lună nu este suportată."),
+          GetString(Application.ProductName), MessageBoxButtons.OK, MessageBoxIcon.Warning); });
         return;
       }
     }
@@ -565,11 +557,9 @@ namespace Declaratii
     /// </summary>
     bool AreCelPutinOObligatie()
     {
-      object obj;
       foreach (DeclaratiiDataSet.StructuraDeclaratiiSectiuneaIIRow row in
         declaratiiDataSet.StructuraDeclaratiiSectiuneaII.Rows)
       {
-        obj = row["Valoare"];
         switch ((Taxe)row.Id)
         {
           case Taxe.Ambalaje:
@@ -581,7 +571,7 @@ namespace Declaratii
               continue;
             break;
         }
-        if (!(obj is DBNull))
+        if (!(row["Valoare"] is DBNull))
           return true;
       }
       if (declaratiiSectiuneaIIIBindingSource.Count != 0)

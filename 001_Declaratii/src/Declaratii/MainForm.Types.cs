@@ -1,12 +1,5 @@
 using System;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
-using System.IO;
-using System.Security.Cryptography.X509Certificates;
-using System.Web;
 using System.Windows.Forms;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Runtime.Serialization.Json;
 
 namespace Declaratii {
 	public partial class MainForm : Form {

@@ -374,12 +374,12 @@ namespace Declaratii
 				if (0 != declaratiiDataSet.DeclaratieSectiuneaIIIReportData.Rows.Count)
 				{
 					declaratiiDataSet.DeclaratieSectiuneaIIReportData.AddDeclaratieSectiuneaIIReportDataRow(
-						string.Empty, 0, 5, 0);
+						string.Empty, 0, (int)Taxe.Ambalaje, 0);
 				}
 				if (!((DeclaratiiDataSet.DeclaratieReportDataRow)declaratiiDataSet.DeclaratieReportData.Rows[0]).IsAnvelopeCantitateGestionataNull())
 				{
 					declaratiiDataSet.DeclaratieSectiuneaIIReportData.AddDeclaratieSectiuneaIIReportDataRow(
-						declaratiiDataSet.StructuraDeclaratiiSectiuneaII.FindById(8).Text, 0, 8, 0);
+						declaratiiDataSet.StructuraDeclaratiiSectiuneaII.FindById((int)Taxe.Anvelope).Text, 0, (int)Taxe.Anvelope, 0);
 				}
 			}
 			foreach (DeclaratiiDataSet.DeclaratieSectiuneaIIReportDataRow row in declaratiiDataSet.DeclaratieSectiuneaIIReportData.Rows)
