@@ -210,12 +210,12 @@ namespace Declaratii
 			else
 				ambalajeDinSticla = false;
 
-			decimal obiectiveAutoritateaNationala4, obiectiveAutoritateaNationala3;
+			decimal obiectivDeValorificare, obiectivDeValorificarePrinReciclare;
 			bool existaCantitatiIntroduse = false;
 			decimal castigProcesatori = 0, obiectiveNationaleDisponibilitate = 0,
 					cantitatiTotale = 0;
 
-			obiectiveAutoritateaNationala4 = queriesTableAdapter.GetObiectivDeValorificare(an).Value;
+			obiectivDeValorificare = queriesTableAdapter.GetObiectivDeValorificare(an).Value;
 
 			cantitateaValorificata = 0;
 			foreach (DeclaratiiDataSet.TipuriDeMaterialeRow tipDeMaterial in declaratiiDataSet.TipuriDeMateriale)
@@ -223,7 +223,7 @@ namespace Declaratii
 				if (ambalajeDinSticla && 5 /* sticla */ == tipDeMaterial.Id)
 					continue;
 
-				decimal obiectiveAutoritateaNationala2 = queriesTableAdapter.GetObiectivMinimAmbalaje(tipDeMaterial.Id, an).Value;
+				decimal obiectivMinimAmbalaje = queriesTableAdapter.GetObiectivMinimAmbalaje(tipDeMaterial.Id, an).Value;
 
 				cantitateaIntrodusaPePiataNationala = 0;
 				decimal cantitateaValorificataPrinReciclare = 0, cantitateaValorificataPrinAlteMetode = 0;
@@ -244,12 +244,12 @@ namespace Declaratii
 
 				castigProcesatori += cantitateaValorificataPrinReciclare;
 
-				obiectiveNationaleDisponibilitate += Math.Max(cantitateaIntrodusaPePiataNationala * obiectiveAutoritateaNationala2 - cantitateaValorificataPrinReciclare, 0);
+				obiectiveNationaleDisponibilitate += Math.Max(cantitateaIntrodusaPePiataNationala * obiectivMinimAmbalaje - cantitateaValorificataPrinReciclare, 0);
 
 				cantitatiTotale += cantitateaIntrodusaPePiataNationala;
 			}
 
-			obiectiveAutoritateaNationala3 = queriesTableAdapter.GetObiectivDeValorificarePrinReciclare(an).Value;
+			obiectivDeValorificarePrinReciclare = queriesTableAdapter.GetObiectivDeValorificarePrinReciclare(an).Value;
 
 			// calcul obiectiv minim national de valorificare
 			int raportAmbalajeKgLei = queriesTableAdapter.GetAmbalajeLeiPeKgForAn(an).Value;
@@ -259,8 +259,8 @@ namespace Declaratii
 			// result is 200.
 			decimal result = Math.Max(
 					Math.Max(
-						Math.Max(cantitatiTotale * obiectiveAutoritateaNationala4 - cantitateaValorificata, 0),
-						Math.Max(cantitatiTotale * obiectiveAutoritateaNationala3 - castigProcesatori, 0)
+						Math.Max(cantitatiTotale * obiectivDeValorificare - cantitateaValorificata, 0),
+						Math.Max(cantitatiTotale * obiectivDeValorificarePrinReciclare - castigProcesatori, 0)
 					),
 					obiectiveNationaleDisponibilitate
 				) * raportAmbalajeKgLei;
