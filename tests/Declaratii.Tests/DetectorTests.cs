@@ -21,7 +21,7 @@ namespace Declaratii.Tests
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             string configuration = new DirectoryInfo(bin).Parent.Name;
-            string detector = Path.GetFullPath(Path.Combine(bin, "../../../../../002_MimeVexReportViewerDetector/bin", configuration, "net48"));
+            string detector = Path.GetFullPath(Path.Combine(bin, "../../../../../MimeVexReportViewerDetector/bin", configuration, "net48"));
             Assert.Equal(1, Run(detector));
 
             // Beside the stand-in it loads the assembly, whose file version is older than 8.0.50727.4401.
